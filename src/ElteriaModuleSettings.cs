@@ -41,14 +41,14 @@ namespace Biz.Elteria
                 return 0;
             }
 
-            var field =  this.GetType().GetProperty(key);
-            if (field == null)
+            var property = this.GetType().GetProperty(key);
+            if (property == null)
             {
                 return 0;
             }
 
             // Also returns 0 when the property value is null.
-            if(field.GetValue(this) is not  string s )
+            if (property.GetValue(this) is not string s)
             {
                 return 0;
             }
